@@ -38,6 +38,14 @@ namespace PKCS11.Configuration
     }
 
     /// <summary>
+    /// Класс типов атрибутов класса объекта.
+    /// </summary>
+    [CollectionDataContract(ItemName = "ClassAttributes")]
+    public class ClassAttributes : Dictionary<UInt64, AttributeType>
+    {
+    }
+
+    /// <summary>
     /// Перечисление типов атрибутов.
     /// </summary>
     public enum AttributeType
